@@ -137,9 +137,14 @@ namespace repmodrepord_.Tests
             AssertHooks(Create(name), "^(Begin|End)(PerformTask|ExecuteService)_", true);
         }
 
+        private static HttpContext Request()
+        {
+            return new HttpContext(new HttpRequest("", "http://localhost/screen", ""), new HttpResponse(new StringWriter()));
+        }
+
         private static HttpContext RequestWithSession()
         {
-            var context = new HttpContext(new HttpRequest("", "http://localhost/screen", ""), new HttpResponse(new StringWriter()));
+            var context = Request();
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("session", new SessionStateItemCollection(),
                 new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             return context;
@@ -174,8 +179,7 @@ namespace repmodrepord_.Tests
             HttpContext.Current = null;
             screen.FillMessageObject("m", "ILBO0001", "no request");
 
-            var withoutSession = new HttpContext(new HttpRequest("", "http://localhost/screen", ""), new HttpResponse(new StringWriter()));
-            HttpContext.Current = withoutSession;
+            HttpContext.Current = Request();
             try
             {
                 screen.FillMessageObject("m", "ILBO0001", "no session");
