@@ -4411,9 +4411,9 @@ namespace repmodrepord_
 
 
         /// <summary>
-        /// Shared error recorder for every catch block in this class. It must not throw, because
-        /// each caller calls it just before rethrowing or returning false, and an exception here
-        /// would replace the one being reported.
+        /// Shared error recorder for every catch block in this class except those of the
+        /// Constructor_ callouts. It must not throw, because each caller calls it just before
+        /// rethrowing or returning false, and an exception here would replace the one being reported.
         /// </summary>
         public void FillMessageObject(String sMethod, String sErrNumber, String sErrMessage)
 

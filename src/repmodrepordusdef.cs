@@ -1883,7 +1883,8 @@ namespace repmodrepord_
 		}
 
 		/// <summary>
-		/// PreProcess2 stages always return true and report with code ILBO0012.
+		/// PreProcess2 stages always return true and report with code ILBO0012, except
+		/// PreProcess2_After_ExecuteService, which reports under the PreProcess1 text and ILBO0011.
 		/// </summary>
 		public bool PreProcess2_Start(ref Dictionary<string, Object> htContextItems)
 		{
@@ -2020,7 +2021,8 @@ namespace repmodrepord_
 		}
 
 		/// <summary>
-		/// PreProcess3 stages always return true and report with code ILBO0013.
+		/// PreProcess3 stages always return true and report with code ILBO0013, except
+		/// PreProcess3_After_ExecuteService, which reports under the PreProcess1 text and ILBO0011.
 		/// </summary>
 		public bool PreProcess3_Start(ref Dictionary<string, Object> htContextItems)
 		{
@@ -2642,8 +2644,8 @@ namespace repmodrepord_
 		}
 		/// <summary>
 		/// Adds an error message to the message object of the session manager held in the current
-		/// session, so the user sees the failure. Every error path in this class reports through
-		/// here before it rethrows or returns false.
+		/// session, so the user sees the failure. Every catch in this class reports through here
+		/// before it rethrows or returns false, except those of the Constructor_ stages.
 		/// </summary>
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
         {
