@@ -72,8 +72,7 @@ namespace repmodrepord_
             {
                 // The message text reads nodeScreenInfo.OuterXml, so this path expects a non-null
                 // node.
-                string[] sRetTemp = new string[] { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sRetTemp), "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -183,8 +182,7 @@ namespace repmodrepord_
             }
             catch (Exception ex)
             {
-                string[] sRetTemp = new string[] { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(sRetTemp), "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -196,8 +194,7 @@ namespace repmodrepord_
             }
             catch (Exception ex)
             {
-                string[] sRetTemp = new string[] { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(sRetTemp), "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
