@@ -69,13 +69,9 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
                 // GetControl returns null for every sControlID, including ids the screen defines,
                 // so callers have to handle a null control.
-                return lIControl;
+                return null;
 
             }
 
@@ -275,11 +271,9 @@ namespace repmodrepord_
 
             {
 
-                IGlobalVariable lIVariable = null;
-
                 // GetVariable returns null for every variable name, so callers have to handle a
                 // null global variable.
-                return lIVariable;
+                return null;
 
             }
 
@@ -1567,13 +1561,9 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
                 // Returns null and leaves the ref sControlID as passed, so the caller's id is
                 // unchanged after the call.
-                return lIControl;
+                return null;
 
             }
 
@@ -1603,11 +1593,7 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
-                return lIControl;
+                return null;
 
             }
 
@@ -1635,11 +1621,7 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
-                return lIControl;
+                return null;
 
             }
 
@@ -1667,11 +1649,7 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
-                return lIControl;
+                return null;
 
             }
 
@@ -1699,13 +1677,9 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
                 // The error handler also returns null, and it leaves exx and sControlID untouched,
                 // so the caller still holds the original exception and id.
-                return lIControl;
+                return null;
 
             }
 
@@ -1733,11 +1707,7 @@ namespace repmodrepord_
 
             {
 
-                IControl lIControl = null;
-
-
-
-                return lIControl;
+                return null;
 
             }
 
@@ -2329,11 +2299,9 @@ namespace repmodrepord_
 
             {
 
-                IGlobalVariable lIVariable = null;
-
                 // This overload takes the name by ref but does not change it, and it returns null
                 // for any name, as the interface GetVariable does.
-                return lIVariable;
+                return null;
 
             }
 
@@ -2359,9 +2327,7 @@ namespace repmodrepord_
 
             {
 
-                IGlobalVariable lIVariable = null;
-
-                return lIVariable;
+                return null;
 
             }
 
