@@ -4396,9 +4396,9 @@ namespace repmodrepord_
                 // the Session indexer yields null when no "SessionManager" entry exists. Either
                 // case ends in a NullReferenceException on this line or the next, which the empty
                 // catch swallows.
-                ISessionManager m_IS = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                IMessage IMsg = m_IS.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
 
                 // The error number, text and method label are passed through as given. The fourth
                 // and fifth arguments are the same on every call, so all entries from this class
