@@ -17,7 +17,7 @@ using Xunit;
 namespace repmodrepord_.Tests
 {
     /// <summary>
-    /// One test a job of ../shared/jobs.md, each over the three screens, created by type name as
+    /// One test for each group of hooks, each over the three screens, created by type name as
     /// the host runtime creates them. Every overload of a hook runs, so the Dictionary and the
     /// Hashtable forms are both checked where a screen has both.
     /// </summary>
